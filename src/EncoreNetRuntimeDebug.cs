@@ -1,0 +1,12 @@
+namespace Encore.DataContainers
+{
+    /// <summary>
+    /// Empty class with no members.
+    /// </summary>
+    public class EncoreNetRuntimeDebug
+    {
+        public EncoreNetRuntimeDebug()
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using Encore.DataContainers.Entity;
+namespace Encore.DataContainers.Entity.EntitySettingDefinition
+{
+    /// <summary>
+    /// Boolean setting with no descriptor flags; it belongs to no descriptor-based group.
+    /// </summary>
+    public class PCMAllowEmailHelp : BoolSettingDefinition
+    {
+        public override EntitySettingDefinitionId Id { get { return EntitySettingDefinitionId.PCMAllowEmailHelp; } }
+        public override EntitySettingDescriptor Descriptor { get { return EntitySettingDescriptor.None; } }
+    }
+}

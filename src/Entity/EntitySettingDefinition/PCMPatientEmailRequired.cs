@@ -1,0 +1,12 @@
+using Encore.DataContainers.Entity;
+namespace Encore.DataContainers.Entity.EntitySettingDefinition
+{
+    /// <summary>
+    /// Boolean setting with no descriptor flags; it belongs to no descriptor-based group.
+    /// </summary>
+    public class PCMPatientEmailRequired : BoolSettingDefinition
+    {
+        public override EntitySettingDefinitionId Id { get { return EntitySettingDefinitionId.PCMPatientEmailRequired; } }
+        public override EntitySettingDescriptor Descriptor { get { return EntitySettingDescriptor.None; } }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Encore.DataContainers.Entity.EntitySettingDefinition
+{
+	/// <summary>
+	/// Holds an int and has no descriptor flags.
+	/// </summary>
+	public class PostDownloadActionDataRange1 : IntSettingDefinition
+	{
+		public override EntitySettingDefinitionId Id
+		{
+			get { return EntitySettingDefinitionId.PostDownloadActionDataRange1; }
+		}
+
+		public override EntitySettingDescriptor Descriptor
+		{
+			get { return EntitySettingDescriptor.None; }
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Security.Permissions;
+using Encore.Logger;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Encore.DataContainers.People
+{
+    /// <summary>
+    /// Data container for Report USer Person  Role  This represents the Person who handles 
+    /// accessing Reports
+    /// </summary>
+    [Serializable]
+    public class ReportUser : EncorePersonRole
+    {
+        #region ctor
+        /// <summary>
+        /// Defaults Constructor.
+        /// </summary>       
+        public ReportUser(Person person)            
+            : base(person)
+        {
+            // Registers with the person as it is built; a rejected add leaves the role unattached
+            // without error.
+            person.Add(this);          
+        }
+
+        #endregion
+
+        public override EncoreRoleType RoleType
+        {
+            get { return EncoreRoleType.ReportUser; }
+        }
+    }
+}
