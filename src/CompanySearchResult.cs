@@ -7,24 +7,6 @@ using Encore.Utilities;
 namespace Encore.DataContainers
 {
     /// <summary>
-    /// Reflects a Search category you are allowed to search on.
-    /// </summary>
-    public enum CompanySearchCategory
-    {
-        /// <summary>
-        /// Type, None and IDNumber are never produced by EncodeSearchCategory.
-        /// </summary>
-        IDNumber,
-        OfficeName,
-        PhysicianName,
-        CompanyAddress,
-        CompanyName,
-        Type,
-        None,
-        Invalid
-    }
-
-    /// <summary>
     /// CompanySearchResults contains the data returned from a search for company.
     /// 
     /// This class exposes a <see cref="Company"/> object that contains 
