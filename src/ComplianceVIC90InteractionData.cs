@@ -1,7 +1,5 @@
 using System;
 using Encore.DataContainers.Entity.EntitySettingDefinition;
-using Encore.DataContainers.InsuranceComplianceSummary;
-using Encore.DataContainers.Prescriptions;
 using Encore.Utilities;
 
 namespace Encore.DataContainers

@@ -41,13 +41,14 @@ namespace Encore.DataContainers
         #endregion
 
         /// <summary>
-        /// The getter adds the answers onto the stored _score each time it is read, so the total
-        /// grows with every read. For example, answers 2 and 3 give 5, then 10.
+        /// The getter sums the answers into _score, so every read gives the same total. For
+        /// example, answers 2 and 3 give 5.
         /// </summary>
         public int Score
         {
             get
             {
+                _score = 0;
                 foreach (Question question in Questions)
                 {
                     _score += question.Answer;

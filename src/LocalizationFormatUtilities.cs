@@ -107,7 +107,7 @@ namespace Encore.DataContainers
                         || !string.IsNullOrEmpty(demographics.FacilityState)
                         || !string.IsNullOrEmpty(demographics.FacilityPostalCode))
                     {
-                        retVal.Country = demographics.Country;
+                        retVal.Country = demographics.FacilityCountry;
                     }
 
                     break;
@@ -239,10 +239,9 @@ namespace Encore.DataContainers
             {
                 CultureInfo regionInfo = Thread.CurrentThread.CurrentCulture;
 
-                // A neutral culture can make RegionInfo throw here, and that is outside the try.
-                RegionInfo regInfo = new RegionInfo(regionInfo.LCID);
                 try
                 {
+                    RegionInfo regInfo = new RegionInfo(regionInfo.LCID);
                     retValue = Utility.EnumTypeTo<Country>(regInfo.ThreeLetterISORegionName);
                 }
                 catch (System.Exception)

@@ -345,13 +345,13 @@ namespace Encore.DataContainers.BusinessUnits
             Encore.DataContainers.Security.EncorePrincipal currentPrincipal = System.Threading.Thread.CurrentPrincipal as Encore.DataContainers.Security.EncorePrincipal;
 
             // Order matters: the office entry is added before the company entry. For example, a
-            // DME user with CompanyPatients access gets MyPatients, MyOfficePatients,
+            // DME user with AllPatients access gets MyPatients, MyOfficePatients,
             // CompanyPatients, InactivePatients.
-            if (currentOfficeAccessType == PatientAccessFilter.CompanyPatients || currentOfficeAccessType == PatientAccessFilter.OfficePatients)
+            if (currentOfficeAccessType == PatientAccessFilter.AllPatients || currentOfficeAccessType == PatientAccessFilter.OfficePatients)
             {
                 returnValue.Add(PatientSearchType.MyOfficePatients);
             }
-            if (currentOfficeAccessType == PatientAccessFilter.CompanyPatients)
+            if (currentOfficeAccessType == PatientAccessFilter.AllPatients)
             {
                 returnValue.Add(PatientSearchType.CompanyPatients);
             }

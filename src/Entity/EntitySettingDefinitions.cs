@@ -733,7 +733,7 @@ namespace Encore.DataContainers.Entity
         /// </summary>
         public static EntitySettingDefinition.SettingDefinition GetDefinitionById(int definitionId)
         {
-            return _settingDefinitions.FirstOrDefault(settingDefinition => settingDefinition.Id == definitionId);
+            return _settingDefinitions.FirstOrDefault(settingDefinition => (int)settingDefinition.Id == definitionId);
         }
 
         /// <summary>

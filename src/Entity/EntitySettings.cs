@@ -32,7 +32,7 @@ namespace Encore.DataContainers.Entity
         public EntitySettings GetSettingsWithAnyOfTheseDescriptors(params EntitySettingDescriptor[] descriptorsToLookFor)
         {
             return new EntitySettings(from setting in this
-                                      where setting.Definition.HasDescriptors(descriptorsToLookFor)
+                                      where descriptorsToLookFor.Any(descriptor => setting.Definition.HasDescriptors(descriptor))
                                       select setting);
         }
 
@@ -55,13 +55,14 @@ namespace Encore.DataContainers.Entity
         {
             // For each definition, keeps only the settings whose level equals the highest level at
             // or below the cap. For example, with Facility and Patient entries and a Device cap,
-            // only the Facility entry survives. Ties at that level are all kept.
+            // only the Facility entry survives. Ties at that level are all kept; a definition held
+            // only above the cap has no effective value and is left out.
             return new EntitySettings(from outterSetting in this
-                                      where(
-                                      (from innerSetting in this
+                                      where outterSetting.Level <= supremeLevelToGet
+                                      && (from innerSetting in this
                                        where innerSetting.Level <= supremeLevelToGet
                                        && innerSetting.Definition == outterSetting.Definition
-                                       select innerSetting.Level).Max() == outterSetting.Level)
+                                       select innerSetting.Level).Max() == outterSetting.Level
                                       select outterSetting);
         }
 

@@ -154,7 +154,7 @@ namespace Encore.DataContainers.People
 
         /// <summary>
         /// Maps a role type to its concrete class. This returns null for unknown and for any role
-        /// with no branch, ResupplyUser included, although Factory does create ResupplyUser.
+        /// with no branch.
         /// </summary>
         public static System.Type GetDerivedType(EncoreRoleType roleType)
         {
@@ -220,6 +220,10 @@ namespace Encore.DataContainers.People
             else if (roleType == EncoreRoleType.SystemServiceUser)
             {
                 derivedType = typeof(SystemServiceUser);
+            }
+            else if (roleType == EncoreRoleType.ResupplyUser)
+            {
+                derivedType = typeof(ResupplyUser);
             }
             return derivedType;
         }

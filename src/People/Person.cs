@@ -119,7 +119,7 @@ namespace Encore.DataContainers.People
         ValidationResults CanAddRole(EncoreRoleType roleTypeToAdd)
         {
             ValidationResults returnResults = new ValidationResults();
-            if (roleTypeToAdd == EncoreRoleType.Unknown)
+            if (roleTypeToAdd == EncoreRoleType.unknown)
             {
                 returnResults.AddResult(new ValidationResult(roleNotSpecified, roleTypeToAdd, null, null, null));
             }

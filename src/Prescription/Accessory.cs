@@ -10,13 +10,13 @@ namespace Encore.DataContainers.Prescription
     {
         #region Constructors
         public Accessory()
-            : base(Prescription.EquipmentType.Accessory)
+            : base(EquipmentType.Accessory)
         {
         }
 
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         public Accessory(int id, string description)
-            : base(Prescription.EquipmentType.Accessory)
+            : base(EquipmentType.Accessory)
         {
             // These go through the public setters, so MarkDirty runs again. Description is
             // virtual, which is why the analyzer warning is suppressed.

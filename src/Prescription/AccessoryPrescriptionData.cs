@@ -12,7 +12,7 @@ namespace Encore.DataContainers.Prescription
         private Reminder reminder;
         #endregion
         #region Constructors
-        public AccessoryPrescriptionData() : this(Prescription.AccessLevelTypes.none) { }
+        public AccessoryPrescriptionData() : this(AccessLevelTypes.none) { }
         public AccessoryPrescriptionData(AccessLevelTypes accessLevel) : base(accessLevel, EquipmentType.Accessory)
         {
             reminder = new Reminder();

@@ -21,7 +21,7 @@ namespace Encore.DataContainers.Prescription
 
         #region Constructors
         public DeviceData()
-            : base(Prescription.EquipmentType.Device)
+            : base(EquipmentType.Device)
         {
         }
         #endregion
@@ -92,7 +92,7 @@ namespace Encore.DataContainers.Prescription
                 // If DeviceSupportTypes was set to null, this throws.
                 foreach (GenericListItem gi in DeviceSupportTypes)
                 {
-                    if (gi.DataID == (int)Prescription.DeviceSupportTypes.Cellular)
+                    if (gi.DataID == (int)DeviceSupportType.Modem)
                         hasModemSupport = true;
                 }
                 return hasModemSupport;

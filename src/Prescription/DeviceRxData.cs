@@ -4,7 +4,6 @@ using Encore.Exception;
 using Encore.Validation;
 using System.Diagnostics.CodeAnalysis;
 using Encore.Utilities;
-using Zentevik.Obtedex.TherapyDataContainers.UserProperty;
 using Encore.DataContainers.RDAS;
 
 namespace Encore.DataContainers.Prescription
@@ -212,11 +211,11 @@ namespace Encore.DataContainers.Prescription
             results = CompareRxSettings(DeviceRxSettings, other.DeviceRxSettings);
 
             // The reverse pass finds keys that exist only in other. A 1 from either pass wins. For
-            // example, forward 0 and reverse 1 gives 1, while forward -1 and reverse 1 stays -1.
+            // example, forward 0 and reverse 1 gives 1, and forward -1 and reverse 1 gives 1.
             if (results != 1)
             {
                 int reverseResults = CompareRxSettings(other.DeviceRxSettings, DeviceRxSettings);
-                if ((results == 0) && (reverseResults != 0))
+                if ((results == 0) || (reverseResults == 1))
                 {
                     results = reverseResults;
                 }

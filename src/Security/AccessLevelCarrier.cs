@@ -44,5 +44,13 @@ namespace Encore.DataContainers.Security
         {
             return carriedObj.CompareTo((T) obj);
         }
+
+        /// <summary>
+        /// Compares the carried values, so a list of carriers sorts by what they carry.
+        /// </summary>
+        public int CompareTo(AccessLevelCarrier<T> other)
+        {
+            return carriedObj.CompareTo(other.carriedObj);
+        }
     }
 }

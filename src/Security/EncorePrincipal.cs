@@ -109,7 +109,7 @@ namespace Encore.DataContainers.Security
             // Role names that do not map to a type resolve to none and always give false.
             EncoreRoleType roleType = EncorePersonRole.GetRoleType(role);
 
-            if (roleType != EncoreRoleType.none && _userRoles.Contains(roleType))
+            if (roleType != EncoreRoleType.unknown && _userRoles.Contains(roleType))
             {
                 //RBAC found a matching role ... 
                 return true;
@@ -126,7 +126,7 @@ namespace Encore.DataContainers.Security
         public bool IsInRole(EncoreRoleType roleType)
         {
             // none is never granted, even if it appears in the list.
-            if (roleType != EncoreRoleType.none && _userRoles.Contains(roleType))
+            if (roleType != EncoreRoleType.unknown && _userRoles.Contains(roleType))
             {
                 //RBAC found a matching role ... 
                 return true;

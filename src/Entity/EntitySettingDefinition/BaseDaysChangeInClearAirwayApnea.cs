@@ -1,5 +1,4 @@
 using System;
-using Encore.DataContainers.DataExceptions;
 using Infralution.Localization;
 using Zentevik.Obtedex.TherapyDataContainers;
 using Encore.Exception;

@@ -1,4 +1,3 @@
-using Encore.DataContainers.DataExceptions;
 using Infralution.Localization;
 using Zentevik.Obtedex.TherapyDataContainers;
 using Encore.Exception;
@@ -49,7 +48,7 @@ namespace Encore.DataContainers.Entity.EntitySettingDefinition
         /// </summary>
         /// <param name="setting">The setting to validate.</param>
         /// <returns>ValidationResults collection containing errors.</returns>
-        public override ValidationResults Validate(Zentevik.Obtedex.TherapyDataContainers.EntitySetting setting)
+        public override ValidationResults Validate(EntitySetting setting)
         {
             // The short value is widened to int, so negative values reach the check.
             int val = GetValue(setting);

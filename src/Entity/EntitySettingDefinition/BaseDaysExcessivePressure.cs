@@ -1,4 +1,3 @@
-using Encore.DataContainers.DataExceptions;
 using Infralution.Localization;
 using Zentevik.Obtedex.TherapyDataContainers;
 using Encore.Exception;

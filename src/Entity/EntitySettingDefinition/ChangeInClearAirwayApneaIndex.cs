@@ -31,9 +31,9 @@ namespace Encore.DataContainers.Entity.EntitySettingDefinition
         {
             int value = GetValue(setting);
             var results = new ValidationResults();
-            // The lower bound here is 1, not 0, so a value of 0 adds a result while 1 through 100
-            // pass. The result carries the offending value and uses the key as tag.
-            if (value < 1 || value > 100)
+            // Accepts 0 through 100 inclusive. The result carries the offending value and uses the
+            // key as tag.
+            if (value < 0 || value > 100)
                 results.AddResult(new ValidationResult(VALIDATION_MESSAGE, value, VALIDATION_MESSAGE_KEY, VALIDATION_MESSAGE_KEY, null));
             return results;
         }
