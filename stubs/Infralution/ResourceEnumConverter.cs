@@ -30,18 +30,15 @@ namespace Infralution.Localization
         }
 
         /// <summary>
-        /// A defined member becomes its resource text (or its name); any other value is left to
-        /// the EnumConverter.
+        /// A defined member becomes its resource text (or its name); a value that names no member
+        /// becomes its number, as Enum.ToString writes it.
         /// </summary>
         public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
         {
             if (destinationType == typeof(string) && value != null && value.GetType() == EnumType)
             {
                 string name = Enum.GetName(EnumType, value);
-                if (name != null)
-                {
-                    return GetDisplayText(name, culture);
-                }
+                return name != null ? GetDisplayText(name, culture) : value.ToString();
             }
 
             return base.ConvertTo(context, culture, value, destinationType);
