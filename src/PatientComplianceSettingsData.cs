@@ -1167,7 +1167,11 @@ namespace Encore.DataContainers
 		{
 			set 
 			{
-				cMSNotificationFlag=value;
+				if(cMSNotificationFlag!=value)
+				{
+					cMSNotificationFlag=value;
+					MarkDirty();
+				}
 			}
 			get 
 			{

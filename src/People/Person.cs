@@ -124,14 +124,12 @@ namespace Encore.DataContainers.People
                 returnResults.AddResult(new ValidationResult(roleNotSpecified, roleTypeToAdd, null, null, null));
             }
             //Check to make sure of the office type
-            else if (office != null && office.Type != OfficeTypes.Unknown && (!office.IsRoleAllowed(roleTypeToAdd)))
+            //Integration Service User and System Service User roletypes bypass role in office check.
+            //All other roletypes cannot exist in such office. So add validation
+            else if (office != null && office.Type != OfficeTypes.Unknown && (!office.IsRoleAllowed(roleTypeToAdd))
+                && roleTypeToAdd != EncoreRoleType.IntegrationServiceUser && roleTypeToAdd != EncoreRoleType.SystemServiceUser)
             {
-                //Integration Service User and System Service User roletypes bypass role in office check.
-                //All other roletypes cannot exist in such office. So add validation
-                if (roleTypeToAdd != EncoreRoleType.IntegrationServiceUser && roleTypeToAdd != EncoreRoleType.SystemServiceUser)
-                {
-                    returnResults.AddResult(new ValidationResult(roleCannotExistInOffice, roleTypeToAdd, null, null, null));
-                }
+                returnResults.AddResult(new ValidationResult(roleCannotExistInOffice, roleTypeToAdd, null, null, null));
             }
             //Check to make sure that the user can be inserted into the encorePersonRoles list
             else
