@@ -149,7 +149,10 @@ namespace Encore.DataContainers
         /// </summary>
         public bool Equals(AddressData other)
         {
-            // A null other throws here rather than returning false.
+            // A null other returns false.
+            if (ReferenceEquals(other, null))
+                return false;
+
             if (this.street1 == other.street1
                 && this.street2 == other.street2
                 && this.city == other.city
