@@ -86,12 +86,12 @@ namespace Encore.DataContainers
         #region Equals
 
         /// <summary>
-        /// base.Equals is reference equality, so this returns true only when other is this same
-        /// object; the field checks after it never change the outcome for distinct objects.
+        /// Returns true when other is not null and all backup settings fields hold the same values;
+        /// the backup time is compared by hour, minute and second.
         /// </summary>
         public bool Equals(BackupSettingsData other)
         {
-            if( base.Equals(other) &&
+            if( !ReferenceEquals(other, null) &&
                 this._backupReoccurance.Equals(other.BackupReoccurance) &&
                 this._backupTime.Hour.Equals(other.BackupTime.Hour) &&
                 this._backupTime.Minute.Equals(other.BackupTime.Minute) &&
