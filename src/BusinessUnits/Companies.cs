@@ -57,7 +57,12 @@ namespace Encore.DataContainers.BusinessUnits
 
         public void Remove(Company company)
         {
-            companyList.Remove(company);
+            int index = companyList.IndexOf(company);
+            if (index < 0)
+                return;
+            companyList.RemoveAt(index);
+            if ((index < currentCompanyPointer) || (currentCompanyPointer >= companyList.Count))
+                currentCompanyPointer = Math.Max(0, currentCompanyPointer - 1);
         }
 
         /// <summary>
@@ -68,7 +73,7 @@ namespace Encore.DataContainers.BusinessUnits
         {
             if (companyList.Count > 0)
             {
-                // After a Remove the cursor can point past the end, and this line then throws.
+                // Remove keeps the cursor within the list, so this index is valid.
                 Company company = (Company)companyList[currentCompanyPointer];
                 return company;
             }
