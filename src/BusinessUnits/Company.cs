@@ -23,8 +23,7 @@ namespace Encore.DataContainers.BusinessUnits
 
         /// <summary>
         /// This is a lazily filled cache shared across all instances and threads. It is a plain
-        /// Dictionary with no lock, so two threads filling it at once can collide, and the second
-        /// Add of the same key throws ArgumentException.
+        /// Dictionary, so every lookup and fill of it is made under a lock on the dictionary itself.
         /// </summary>
         private static Dictionary<CompanyTypes, List<OfficeTypes>> officeRules = new Dictionary<CompanyTypes, List<OfficeTypes>>();
         #endregion
@@ -284,6 +283,7 @@ namespace Encore.DataContainers.BusinessUnits
             // changes it changes the rules for every later lookup.
             List<OfficeTypes> officeTypesAllowed = null;
 
+            lock (officeRules)
             if (!officeRules.TryGetValue(companyType, out officeTypesAllowed))
             {
                 // Unknown gets a new empty list on every call and is never cached, so it never
