@@ -220,11 +220,12 @@ namespace Encore.DataContainers
 
 
         /// <summary>
-        /// This path does not call MarkDirty, unlike the pair and dictionary overloads.
+        /// This path calls MarkDirty, like the pair and dictionary overloads.
         /// </summary>
         public void Add(TKey key, TValue value)
         {
             _dictionaryData.Add(key, value);
+            MarkDirty();
         }
 
         #endregion
