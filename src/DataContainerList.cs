@@ -93,12 +93,15 @@ namespace Encore.DataContainers
         public void Add(IList<T> objList)
         {
             // A null or empty list changes nothing and does not mark dirty. Null entries inside it
-            // are added.
+            // are skipped.
             if (objList != null && objList.Count > 0)
             {
                 foreach (T o in objList)
                 {
-                    listData.Add(o);
+                    if (o != null)
+                    {
+                        listData.Add(o);
+                    }
                 }
                 MarkDirty();
             }
