@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 
 namespace Encore.DataContainers
@@ -29,10 +30,14 @@ namespace Encore.DataContainers
 
         public bool Equals(EncorePair<K, T> other)
         {
-            // This throws NullReferenceException when ID or Data is null, or when other is null.
-            if (ID.Equals(other.ID))
+            // A null other, ID or Data compares without throwing.
+            if (ReferenceEquals(other, null))
             {
-                if (Data.Equals(other.Data))
+                return false;
+            }
+            if (EqualityComparer<K>.Default.Equals(ID, other.ID))
+            {
+                if (EqualityComparer<T>.Default.Equals(Data, other.Data))
                 {
                     return true;
                 }
