@@ -359,9 +359,15 @@ namespace Encore.DataContainers.People
         public static List<EncoreRoleType> GetNotAllowedCombinationRoles(EncoreRoleType roleType)
         {
             List<EncoreRoleType> notAllowedCombinationRoles = null;
-            // The read is done without the lock, so two threads may both build a list for the same
-            // role. Only the first one is stored, and the other thread returns its own equal copy.
-            if (!roleComboRules.TryGetValue(roleType, out notAllowedCombinationRoles))
+            // The read is done under the lock but the build is not, so two threads may both build a
+            // list for the same role. Only the first one is stored, and the other thread returns its
+            // own equal copy.
+            bool cached;
+            lock (roleComboRules)
+            {
+                cached = roleComboRules.TryGetValue(roleType, out notAllowedCombinationRoles);
+            }
+            if (!cached)
             {
                 notAllowedCombinationRoles = new List<EncoreRoleType>();
                 notAllowedCombinationRoles.Add(EncoreRoleType.Patient);//Patient cannot have other roles in Encore
@@ -464,7 +470,7 @@ namespace Encore.DataContainers.People
                         break;
 
                 }
-                // The lock guards only the add. The ContainsKey check inside it keeps a racing
+                // This lock guards the add. The ContainsKey check inside it keeps a racing
                 // second builder from throwing on a duplicate key.
                 lock (roleComboRules)
                 {
