@@ -153,8 +153,12 @@ namespace Encore.DataContainers.People
             get { return contactInfo; }
             set
             {
-                // Assigning null stores null when the current value differs, after which the next
-                // set, IsDirty and Equals throw NullReferenceException.
+                // A null value is replaced with empty contact info so the field stays non-null for
+                // the next set, IsDirty and Equals.
+                if (value == null)
+                {
+                    value = new ContactInformationData();
+                }
                 if (contactInfo.Equals(value))
                 {
                     return;
