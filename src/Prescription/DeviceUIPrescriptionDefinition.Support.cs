@@ -132,9 +132,9 @@ namespace Encore.DataContainers.Prescription
             // Each group is cloned under the same key, so adding or removing settings on the copy
             // leaves this instance unchanged.
             item._displaySettingsGroups = DisplaySettingsGroups.Select(x => new KeyValuePair<string, DeviceDisplaySettingGroup>(x.Key, x.Value.Clone())).ToDictionary(x => x.Key, x => x.Value);
-            // Both rule sets must be non-null here, because Clone() is called on them directly.
-            item.DeviceValidationRules = DeviceValidationRules.Clone();
-            item.DevicePresentetionRules = DevicePresentetionRules.Clone();
+            // A rule set that was never assigned stays null on the copy.
+            item.DeviceValidationRules = DeviceValidationRules == null ? null : DeviceValidationRules.Clone();
+            item.DevicePresentetionRules = DevicePresentetionRules == null ? null : DevicePresentetionRules.Clone();
             return item;
         }
 
