@@ -36,9 +36,8 @@ namespace Encore.DataContainers.Prescription
                 case InteractionTypes.OtherAccessoryPrescription:
                     equipment = new EquipmentData(EquipmentType.Accessory);
                     break;
-                // For any other interaction type, equipment stays null. Setting Equipment or
-                // calling Equals on such an instance dereferences it and throws
-                // NullReferenceException.
+                // For any other interaction type, equipment stays null. Setting Equipment and
+                // calling Equals on such an instance handle the null equipment.
                 default:
                     break;
             }
@@ -74,7 +73,7 @@ namespace Encore.DataContainers.Prescription
             {
                 // Equality is checked on the current equipment, so a change is detected by value
                 // rather than by reference.
-                if (this.equipment.Equals(value))
+                if (object.Equals(this.equipment, value))
                     return;
 
                 this.equipment = value;
@@ -90,7 +89,7 @@ namespace Encore.DataContainers.Prescription
         {
             // All four parts must match, including the base data, so two prescriptions of
             // different interaction types never compare equal.
-            if (base.Equals(other) && this.equipment.Equals(other.equipment) && this.expirationDate == other.expirationDate && this.interactionType == other.interactionType)
+            if (base.Equals(other) && object.Equals(this.equipment, other.equipment) && this.expirationDate == other.expirationDate && this.interactionType == other.interactionType)
                 return true;
             else
                 return false;
