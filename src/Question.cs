@@ -63,9 +63,12 @@ namespace Encore.DataContainers
             get { return textAnswer; }
             set      
             {
-                // Unlike the other properties, this does not call MarkDirty, so a change to the
-                // text answer alone leaves IsDirty unchanged.
+                // Like the other properties, this calls MarkDirty only when the text answer changes.
+                if (textAnswer == value)
+                    return;
+
                 textAnswer = value;
+                MarkDirty();
             }
         }
         #endregion
