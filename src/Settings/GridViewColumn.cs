@@ -136,6 +136,7 @@ namespace Encore.DataContainers.Settings
           this.UniqueID = new Guid(reader.GetAttribute("UniqueID"));
           // bool.Parse accepts "True"/"False" as written by Visible.ToString(), ignoring case.
           this.Visible = bool.Parse(reader.GetAttribute("Visible"));
+          reader.Skip();
           break;
         default:
           throw new EncoreNetException(string.Format("Invalid Grid View Column Schema Version {0}.{1}", majorVersion, minorVersion));
