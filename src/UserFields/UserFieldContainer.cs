@@ -59,7 +59,7 @@ namespace Encore.DataContainers.UserFields
                     this.Value = value;
                 }
             }
-            else if (this.IsNumber && !(value is System.DBNull))
+            else if (this.IsNumber && !(value is System.DBNull) && !(value is String))
             {
                 this.Value = value;
             }
