@@ -42,6 +42,14 @@ namespace Encore.DataContainers.Tests
             dictionary.Remove(1);
             Assert.True(list.IsDirty);
             Assert.True(dictionary.IsDirty);
+
+            dictionary.MarkClean();
+            dictionary.Add(2, inDictionary);
+            Assert.True(dictionary.IsDirty);
+
+            inList.MarkClean();
+            inList.TextAnswer = "rarely";
+            Assert.True(inList.IsDirty);
         }
 
         [Fact]
@@ -176,6 +184,7 @@ namespace Encore.DataContainers.Tests
             var badDate = new UserFieldContainer(new UserFieldDefinition { DataType = UserFieldDefinitionDataType.Date }, "soon");
             var number = new UserFieldContainer(new UserFieldDefinition { Label = "Weight", IsRequired = true, DataType = UserFieldDefinitionDataType.Number }, "12");
             var missingNumber = new UserFieldContainer(new UserFieldDefinition { DataType = UserFieldDefinitionDataType.Number }, DBNull.Value);
+            var badNumber = new UserFieldContainer(new UserFieldDefinition { DataType = UserFieldDefinitionDataType.Number }, "heavy");
             var choice = new UserFieldDefinition { DataType = UserFieldDefinitionDataType.Number, ListOfValues = new List<object> { "A", "B" }, DefaultValue = "C" };
             var enumField = new UserFieldContainer(choice, null);
 
@@ -187,6 +196,7 @@ namespace Encore.DataContainers.Tests
             Assert.Null(badDate.Value);
             Assert.Equal(12d, number.Value);
             Assert.Null(missingNumber.Value);
+            Assert.Null(badNumber.Value);
 
             text.SetFromDefaultIfEmpty();
             enumField.SetFromDefaultIfEmpty();

@@ -297,6 +297,7 @@ namespace Encore.DataContainers.Tests
             Assert.Empty(definition.DeviceValidationRules.Rules);
             Assert.NotSame(definition.DevicePresentetionRules, copy.DevicePresentetionRules);
             Assert.Equal("Q", copy.SerialNumberType);
+            Assert.Null(new DeviceUIPrescriptionDefinition().Clone().DeviceValidationRules);
         }
 
         [Fact]

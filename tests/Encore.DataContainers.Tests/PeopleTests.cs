@@ -197,6 +197,10 @@ namespace Encore.DataContainers.Tests
             Assert.Same(a, companies.GetPreviousCompany());
             Assert.Null(companies[2]);
             Assert.Equal(new[] { a, b }, companies);
+
+            companies.GetNextCompany();
+            companies.Remove(b);
+            Assert.Same(a, companies.GetCurrentCompany());
         }
 
         [Fact]
