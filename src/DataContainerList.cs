@@ -67,7 +67,7 @@ namespace Encore.DataContainers
         /// <returns></returns>
         public T this[int index]
         {
-            get { return (T)listData[index]; }
+            get { return listData[index]; }
             set { listData[index] = value; MarkDirty(); }
         }
 

@@ -33,7 +33,7 @@ namespace Encore.DataContainers.BusinessUnits
             {
                 if ((index >= 0) && (index < companyList.Count))
 
-                    return (Company)companyList[index];
+                    return companyList[index];
 
                 return null;
             }
@@ -74,8 +74,7 @@ namespace Encore.DataContainers.BusinessUnits
             if (companyList.Count > 0)
             {
                 // Remove keeps the cursor within the list, so this index is valid.
-                Company company = (Company)companyList[currentCompanyPointer];
-                return company;
+                return companyList[currentCompanyPointer];
             }
             return null;
         }
@@ -90,8 +89,7 @@ namespace Encore.DataContainers.BusinessUnits
             // cursor where it was.
             if ((currentCompanyPointer + 1) < companyList.Count)
             {
-                Company company = (Company)companyList[++currentCompanyPointer];
-                return company;
+                return companyList[++currentCompanyPointer];
             }
             return null;            
         }
@@ -103,8 +101,7 @@ namespace Encore.DataContainers.BusinessUnits
         {
             if ((currentCompanyPointer + 1) < companyList.Count)
             {
-                Company company = (Company)companyList[currentCompanyPointer+1];
-                return company;
+                return companyList[currentCompanyPointer+1];
             }
             return null;            
         }
@@ -113,8 +110,7 @@ namespace Encore.DataContainers.BusinessUnits
         {
             if ((currentCompanyPointer - 1) >= 0)
             {
-                Company company = (Company)companyList[--currentCompanyPointer];
-                return company;
+                return companyList[--currentCompanyPointer];
             }
             return null;            
         }
@@ -123,8 +119,7 @@ namespace Encore.DataContainers.BusinessUnits
         {
             if ((currentCompanyPointer - 1) >= 0)
             {
-                Company company = (Company)companyList[currentCompanyPointer - 1];
-                return company;
+                return companyList[currentCompanyPointer - 1];
             }
             return null;            
         }
