@@ -222,11 +222,12 @@ namespace Encore.DataContainers
         }
 
         /// <summary>
-        /// Unlike Add, Insert does not mark the list dirty and accepts null.
+        /// Unlike Add, Insert accepts null.
         /// </summary>
         public void Insert(int index, T item)
         {
             listData.Insert(index, item);
+            MarkDirty();
         }
 
         public void CopyTo(T[] array, int arrayIndex)

@@ -238,10 +238,15 @@ namespace Encore.DataContainers.Prescription
         {
             int results = 0;
 
-            // Groups are matched by index. If rightRx has fewer groups than leftRx, indexing
-            // throws. Extra groups on the right are seen only in the reverse pass.
+            // Groups are matched by index. A group that rightRx lacks counts as significant at
+            // once. Extra groups on the right are seen only in the reverse pass.
             for (int i = 0; i < leftRx.Count; i++)
             {
+                if (i >= rightRx.Count)
+                {
+                    return 1;
+                }
+
                 // Each group must contain the Mode and ModeAttribute keys, or the indexer throws
                 // KeyNotFoundException. A mode difference counts as significant at once.
                 if (!CompareValues(leftRx[i][RxSettings.MODE].CurrentValue, rightRx[i][RxSettings.MODE].CurrentValue, typeof(string)) ||
@@ -306,8 +311,8 @@ namespace Encore.DataContainers.Prescription
         
         /// <summary>
         /// Two nulls count as equal. Int and decimal values are parsed from their ToString text, so
-        /// 5 and "5" compare as equal. A ValueType outside int, decimal and string always compares
-        /// as unequal, even for identical values.
+        /// 5 and "5" compare as equal. A ValueType outside int, decimal and string compares the
+        /// values with Equals.
         /// </summary>
         private bool CompareValues(object currentValue, object otherValue, Type objectType)
         {
@@ -350,7 +355,7 @@ namespace Encore.DataContainers.Prescription
                     return false;
                 }
             }
-            else
+            else if (!currentValue.Equals(otherValue))
             {
                 return false;
             }

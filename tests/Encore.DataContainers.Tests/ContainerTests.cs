@@ -47,6 +47,10 @@ namespace Encore.DataContainers.Tests
             dictionary.Add(2, inDictionary);
             Assert.True(dictionary.IsDirty);
 
+            list.MarkClean();
+            list.Insert(0, inList);
+            Assert.True(list.IsDirty);
+
             inList.MarkClean();
             inList.TextAnswer = "rarely";
             Assert.True(inList.IsDirty);

@@ -192,6 +192,14 @@ namespace Encore.DataContainers.Tests
             Assert.Equal(1, rx.CompareTo(other));
             Assert.Equal(1, other.CompareTo(rx));
             Assert.Equal(-1, rx.CompareTo(Rx(device, RxSettings.MODE_BILEVEL, RxSettings.MODE_NONE, Int(RxSettings.RAMPENABLED, 1), Int(RxSettings.AUTOON, 1))));
+
+            var twoGroups = Rx(device, RxSettings.MODE_BILEVEL, RxSettings.MODE_NONE, Int(RxSettings.RAMPENABLED, 1));
+            twoGroups.DeviceRxSettings.Add(Rx(device, RxSettings.MODE_CPAP, RxSettings.MODE_NONE).DeviceRxSettings[0]);
+            Assert.Equal(1, twoGroups.CompareTo(rx));
+            Assert.Equal(1, rx.CompareTo(twoGroups));
+
+            var start = new DeviceRxSetting("StartDate", typeof(DateTime), new DateTime(2026, 1, 2));
+            Assert.Equal(0, Rx(device, RxSettings.MODE_BILEVEL, RxSettings.MODE_NONE, start).CompareTo(Rx(device, RxSettings.MODE_BILEVEL, RxSettings.MODE_NONE, start)));
         }
 
         [Fact]
