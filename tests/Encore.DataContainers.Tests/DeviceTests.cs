@@ -199,7 +199,8 @@ namespace Encore.DataContainers.Tests
             Assert.Equal(1, rx.CompareTo(twoGroups));
 
             var start = new DeviceRxSetting("StartDate", typeof(DateTime), new DateTime(2026, 1, 2));
-            Assert.Equal(0, Rx(device, RxSettings.MODE_BILEVEL, RxSettings.MODE_NONE, start).CompareTo(Rx(device, RxSettings.MODE_BILEVEL, RxSettings.MODE_NONE, start)));
+            var sameStart = new DeviceRxSetting("StartDate", typeof(DateTime), new DateTime(2026, 1, 2));
+            Assert.Equal(0, Rx(device, RxSettings.MODE_BILEVEL, RxSettings.MODE_NONE, start).CompareTo(Rx(device, RxSettings.MODE_BILEVEL, RxSettings.MODE_NONE, sameStart)));
         }
 
         [Fact]
